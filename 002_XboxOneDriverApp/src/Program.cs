@@ -7,13 +7,17 @@ namespace XboxOneDriverApp
     {
         /// <summary>
         /// Windows Forms requires the UI thread to run in single-threaded apartment mode.
+        /// The argument "test" runs GamePadTestForm instead of MainForm.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm());
+            if (args.Length > 0 && args[0] == "test")
+                Application.Run(new GamePadTestForm());
+            else
+                Application.Run(new MainForm());
         }
         
     }

@@ -44,9 +44,9 @@ namespace XboxOneDriver.Tests
         /// <summary>
         /// Runs the program's entry point on its own thread and waits for its window.
         /// </summary>
-        public void Start()
+        public void Start(params string[] args)
         {
-            program = new Thread(() => typeof(XboxOneDriverApp.MainForm).Assembly.EntryPoint.Invoke(null, null));
+            program = new Thread(() => typeof(XboxOneDriverApp.MainForm).Assembly.EntryPoint.Invoke(null, new object[] { args }));
             program.SetApartmentState(ApartmentState.STA);
             program.Start();
             Until(() => (Form = Application.OpenForms.Cast<Form>().FirstOrDefault()) != null && Form.Visible);
