@@ -127,9 +127,8 @@ namespace XboxOneDriver
                 return;
             }
             if (i != XBOX_ONE_STATUS_MESSAGE_BUTTONS) return;
-            // A fresh struct is built for each button report, so centerButton falls back to false
-            // until the next big-button report sets it again.
-            buttons = new XboxOneButtonData();
+            // The button report sets every field but centerButton, which keeps the state from the
+            // last big-button report.
             byte data = buffer[4];
             buttons.sync = (data & 0x01) != 0;
             buttons.dummy1 = (data & 0x02) != 0;

@@ -37,11 +37,16 @@ namespace XboxOneDriver.Tests
                 pads.Send(Pad2, "07 20 02 02 01 5b");
                 Assert.True(Next(reports).centerButton);
 
-                // Too short and of another type: dropped, so the B report comes next.
+                // Too short and of another type: dropped, so the B report comes next, with the
+                // guide button still held.
                 pads.Send(Pad2, "20");
                 pads.Send(Pad2, "0a 00 03 0e 20 00 00 00 00 00 00 00 00 00 00 00 00 00");
                 pads.Send(Pad2, "20 00 04 0e 20 00 00 00 00 00 00 00 00 00 00 00 00 00");
-                Assert.True(Next(reports).b);
+                buttons = Next(reports);
+                Assert.True(buttons.b && buttons.centerButton);
+
+                pads.Send(Pad2, "07 20 05 02 00 5b");
+                Assert.False(Next(reports).centerButton);
             }
         }
 
