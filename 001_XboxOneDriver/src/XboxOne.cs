@@ -29,6 +29,8 @@ namespace XboxOneDriver
         public UsbDevice gamePadDevice;
         bool stop = false;
         const int timeout = 20;
+        // Pads whose device is open in this process; UsbDevice.Exit waits for the last of them.
+        static int openGamepads;
         public int Index { get { return index; } }
         #endregion
 
@@ -68,6 +70,7 @@ namespace XboxOneDriver
                     stop = true;
                     return;
                 }
+                Interlocked.Increment(ref openGamepads);
                 // If this is a "whole" usb device (libusb-win32, linux libusb)
                 // it will have an IUsbDevice interface. If not (WinUSB) the 
                 // variable will be null indicating this is an interface of a 
@@ -94,16 +97,23 @@ namespace XboxOneDriver
                 UsbEndpointWriter writer = gamePadDevice.OpenEndpointWriter(WriteEndpointID.Ep01);
                 int transfered;
                 // Sending 0x05 0x20 switches the pad into input-reporting mode. Without it no
-                // button reports arrive on endpoint 1.
-                writer.Write(new byte[]{0x05,XBOX_ONE_STATUS_MESSAGE_BUTTONS}, 1000, out transfered);
+                // button reports arrive on endpoint 1, so a failed write leaves the pad
+                // disconnected.
+                ErrorCode ec = writer.Write(new byte[]{0x05,XBOX_ONE_STATUS_MESSAGE_BUTTONS}, 1000, out transfered);
                 writer.Dispose();
+                if (ec != ErrorCode.None) throw new Exception("Start command failed: " + ec);
                 // The one-second pause runs before Connected becomes true, so OnConnectedChanged
                 // fires only after this wait.
                 Thread.Sleep(1000);
                 stop = false;
                 Connected = true;
             }
-            catch { }
+            catch
+            {
+                // A failed start releases and closes the device again, so a later Connect opens
+                // it anew.
+                Dispose();
+            }
         }
 
         void reader_DataReceived(object sender, EndpointDataEventArgs e)
@@ -221,9 +231,11 @@ namespace XboxOneDriver
                     gamePadDevice.Close();
                 }
                 gamePadDevice = null;
+                Connected = false;
                 // UsbDevice.Exit shuts down LibUsbDotNet for the whole process, not only for this
-                // pad.
-                UsbDevice.Exit();
+                // pad, so it runs only when the last open pad is disposed.
+                if (Interlocked.Decrement(ref openGamepads) == 0)
+                    UsbDevice.Exit();
             }
         }
     }

@@ -66,12 +66,12 @@ namespace XboxOneDriverApp
             ushort ushortMax = ushort.MaxValue;
 
             // map xbox one stick coordinates to vjoy stick axis
-            iReport.AxisX = buttons.stick_left_x + (short.MaxValue / 2);
-            // Y is negated, so the axis runs opposite to the stick's Y. A centred stick (0)
-            // becomes 16383, which is short.MaxValue / 2.
-            iReport.AxisY = -buttons.stick_left_y + (short.MaxValue / 2);
-            iReport.AxisXRot = buttons.stick_right_x + (short.MaxValue / 2);
-            iReport.AxisYRot = -buttons.stick_right_y + (short.MaxValue / 2);
+            iReport.AxisX = (buttons.stick_left_x + short.MaxValue) / 2;
+            // Y is negated, so the axis runs opposite to the stick's Y. The full stick range is
+            // halved into 0..32767, and a centred stick (0) becomes 16383.
+            iReport.AxisY = (-buttons.stick_left_y + short.MaxValue) / 2;
+            iReport.AxisXRot = (buttons.stick_right_x + short.MaxValue) / 2;
+            iReport.AxisYRot = (-buttons.stick_right_y + short.MaxValue) / 2;
 
             // Triggers are scaled from 0..1024 to half the ushort range: 1024 gives 0.5 * 65535 =
             // 32767 after truncation, and 512 gives 16383.
@@ -141,6 +141,7 @@ namespace XboxOneDriverApp
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             gamepad.Dispose();
+            joystick.RelinquishVJD(id);
         }
 
         /// <summary>

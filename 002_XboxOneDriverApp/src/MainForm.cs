@@ -13,8 +13,6 @@ namespace XboxOneDriverApp
         vJoy[] joysticks = new vJoy[16];
         PictureBox[] gamepadStatus = new PictureBox[16];
 
-        vJoy.JoystickState iReport = new vJoy.JoystickState();
-
         public bool triggerButtons = false;
         bool loaded = false;
 
@@ -73,20 +71,22 @@ namespace XboxOneDriverApp
             if (j == null)
                 return;
 
+            // Each pad reports on its own thread, so each event fills its own report.
+            var iReport = new vJoy.JoystickState();
             // fill data
             iReport.bDevice = (byte)gamepad.Index;
 
             ushort max_vjoy = 65535;
-            short shift = 16383;
+            short shift = 32767;
 
 
-            // The report is shared by all pads, so every field is rewritten per event. Sticks are
-            // offset by 16383 and Y is negated so that up raises the vJoy axis.
-            iReport.AxisX = buttons.stick_left_x + shift;
-            iReport.AxisY = -buttons.stick_left_y + shift;
+            // Sticks are offset by 32767 and halved into the axis range 0..32767, so centred is
+            // 16383. Y is negated, so up lowers the vJoy axis.
+            iReport.AxisX = (buttons.stick_left_x + shift) / 2;
+            iReport.AxisY = (-buttons.stick_left_y + shift) / 2;
 
-            iReport.AxisXRot = buttons.stick_right_x + shift;
-            iReport.AxisYRot = -buttons.stick_right_y + shift;
+            iReport.AxisXRot = (buttons.stick_right_x + shift) / 2;
+            iReport.AxisYRot = (-buttons.stick_right_y + shift) / 2;
 
             float trigger_val_left = 0;
             float trigger_val_right = 0;
@@ -264,10 +264,9 @@ namespace XboxOneDriverApp
                         var id = (uint)(i + 1);
                         var status = j.GetVJDStatus(id);
 
-                        // && binds tighter than ||. Already-owned ids, and free ids that fail to
+                        // Ids that are not free (owned, busy or missing), and free ids that fail to
                         // acquire, get the darker image and are not stored.
-                        if (status == VjdStat.VJD_STAT_OWN ||
-                            status == VjdStat.VJD_STAT_FREE && !j.AcquireVJD(id))
+                        if (status != VjdStat.VJD_STAT_FREE || !j.AcquireVJD(id))
                         {
                             gamepadStatus[i].Image = Properties.Resources.xbox_one_logo_darker;
                         }

@@ -192,11 +192,18 @@ namespace LibUsbDotNet
             this.device = device;
         }
 
-        public void Write(byte[] buffer, int timeout, out int transferLength)
+        /// <summary>
+        /// Fails once the device is closed.
+        /// </summary>
+        public ErrorCode Write(byte[] buffer, int timeout, out int transferLength)
         {
+            transferLength = 0;
+            if (!device.IsOpen)
+                return ErrorCode.Error;
             if (buffer.Length >= 2 && buffer[0] == 0x05 && buffer[1] == 0x20)
                 device.started = true;
             transferLength = buffer.Length;
+            return ErrorCode.None;
         }
 
         public void Dispose()
@@ -225,6 +232,12 @@ namespace LibUsbDotNet.Main
 
     public class UsbRegDeviceList : List<UsbRegistry>
     {
+    }
+
+    public enum ErrorCode
+    {
+        None,
+        Error
     }
 
     public enum ReadEndpointID

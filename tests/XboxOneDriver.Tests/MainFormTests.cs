@@ -23,9 +23,9 @@ namespace XboxOneDriver.Tests
                 pads.Start();
                 pads.WaitFor("vJoy 1: acquired");
 
-                // A and B, D-pad right, left trigger 1024, left stick (4096, 4096).
-                pads.Send(Pad1, "20 00 01 0e 30 08 00 04 00 00 00 10 00 10 00 00 00 00");
-                pads.WaitFor("vJoy 1: X=20479 Y=12287 Z=32767 RX=16383 RY=16383 RZ=0 POV=9000 Buttons=0x00000003");
+                // A and B, D-pad right, left trigger 1024, left stick full right and up.
+                pads.Send(Pad1, "20 00 01 0e 30 08 00 04 00 00 ff 7f ff 7f 00 00 00 00");
+                pads.WaitFor("vJoy 1: X=32767 Y=0 Z=32767 RX=16383 RY=16383 RZ=0 POV=9000 Buttons=0x00000003");
 
                 var triggerButton = pads.Find<CheckBox>("checkBox1");
                 pads.OnUi(() => triggerButton.Checked = true);

@@ -24,6 +24,8 @@ namespace XboxOneDriver.Tests
                 gamepad.OnDataArrive += (pad, data) => reports.Add(data);
                 Assert.True(gamepad.Connected);
                 Assert.Equal(2, XboxOneGamepad.AllGamepads);
+                // Disposing another open pad leaves this one open.
+                new XboxOneGamepad(1).Dispose();
 
                 // B on pad 1 must not arrive: only pad 2 is open.
                 pads.Send(Pad1, "20 00 01 0e 20 00 00 00 00 00 00 00 00 00 00 00 00 00");
