@@ -54,7 +54,7 @@ namespace XboxOneDriver
                 UsbRegDeviceList allLibUsbDevices = UsbDevice.AllLibUsbDevices;
                 for (int i = 0; i < allLibUsbDevices.Count; i++)
                 {
-                    LibUsbRegistry libUsbRegistry = (LibUsbRegistry)(UsbRegistry)allLibUsbDevices[i];
+                    LibUsbRegistry libUsbRegistry = (LibUsbRegistry)allLibUsbDevices[i];
                     // Only the device whose DeviceIndex equals index is taken. If several match,
                     // the last one in the list wins.
                     if (libUsbRegistry.Vid == kVendorMicrosoft && libUsbRegistry.Pid == kProductXboxOneController && libUsbRegistry.DeviceIndex == index)
@@ -121,10 +121,9 @@ namespace XboxOneDriver
             // Reports shorter than two bytes are dropped. The button report reads up to offset 17,
             // so this check alone does not ensure the buffer is long enough for it.
             if (e.Count < 2) return;
-            UsbEndpointReader reader = (UsbEndpointReader)sender;
             byte[] buffer = e.Buffer;
-            byte i = buffer[0];
-            if (i == XBOX_ONE_BIG_BUTTON)
+            byte type = buffer[0];
+            if (type == XBOX_ONE_BIG_BUTTON)
             {
                 // The big-button report changes only centerButton and keeps the other fields from
                 // the last button report.
@@ -136,7 +135,7 @@ namespace XboxOneDriver
                 }
                 return;
             }
-            if (i != XBOX_ONE_STATUS_MESSAGE_BUTTONS) return;
+            if (type != XBOX_ONE_STATUS_MESSAGE_BUTTONS) return;
             // The button report sets every field but centerButton, which keeps the state from the
             // last big-button report.
             byte data = buffer[4];
