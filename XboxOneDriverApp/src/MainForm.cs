@@ -76,8 +76,8 @@ namespace XboxOneDriverApp
             // fill data
             iReport.bDevice = (byte)gamepad.Index;
 
-            ushort max_vjoy = 65535;
-            short shift = 32767;
+            ushort max_vjoy = ushort.MaxValue;
+            short shift = short.MaxValue;
 
 
             // Sticks are offset by 32767 and halved into the axis range 0..32767, so centred is
@@ -88,13 +88,9 @@ namespace XboxOneDriverApp
             iReport.AxisXRot = (buttons.stick_right_x + shift) / 2;
             iReport.AxisYRot = (-buttons.stick_right_y + shift) / 2;
 
-            float trigger_val_left = 0;
-            float trigger_val_right = 0;
-
-
             // Example: a raw trigger of 1024 gives 0.5, which becomes 32767 on the Z axis.
-            trigger_val_left = buttons.trigger_left / 2048f;
-            trigger_val_right = buttons.trigger_right / 2048f;
+            float trigger_val_left = buttons.trigger_left / 2048f;
+            float trigger_val_right = buttons.trigger_right / 2048f;
            
             
             iReport.AxisZ = (int)(trigger_val_left * max_vjoy);
@@ -132,7 +128,7 @@ namespace XboxOneDriverApp
             // All bits set means neutral. Otherwise the value is in hundredths of a degree, so
             // down+left (225) is sent as 22500.
             if (!buttons.dpad_right && !buttons.dpad_up && !buttons.dpad_left && !buttons.dpad_down)
-                iReport.bHats = unchecked((uint)(-1));
+                iReport.bHats = uint.MaxValue;
             else
                 iReport.bHats = (uint)(direction * 100);
 
@@ -169,10 +165,10 @@ namespace XboxOneDriverApp
 
         }
 
-        void g_OnConnectedChanged(XboxOneGamepad data, bool connected)
+        void g_OnConnectedChanged(XboxOneGamepad gamepad, bool connected)
         {
             // Gamepad Index is 1-based, while the arrays are 0-based.
-            var j = joysticks[data.Index - 1];
+            var j = joysticks[gamepad.Index - 1];
 
             if (!connected)
             {
@@ -180,15 +176,15 @@ namespace XboxOneDriverApp
                 // data, and lets the next refresh acquire the device again.
                 if (j != null)
                 {
-                    DisableVJoy(j, data);
-                    joysticks[data.Index - 1] = null;
+                    DisableVJoy(j, gamepad);
+                    joysticks[gamepad.Index - 1] = null;
                 }
             }
 
             if (connected)
-                gamepadStatus[data.Index - 1].Image = Properties.Resources.xbox_one_logo;
+                gamepadStatus[gamepad.Index - 1].Image = Properties.Resources.xbox_one_logo;
             else
-                gamepadStatus[data.Index - 1].Image = Properties.Resources.xbox_one_logo_dark;
+                gamepadStatus[gamepad.Index - 1].Image = Properties.Resources.xbox_one_logo_dark;
         }
 
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
@@ -209,7 +205,6 @@ namespace XboxOneDriverApp
             if (joystick != null)
             {
                 joystick.RelinquishVJD((uint)gamepad.Index);
-                joystick = null;
             }
         }
 
