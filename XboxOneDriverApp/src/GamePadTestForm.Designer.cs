@@ -294,10 +294,10 @@ namespace XboxOneDriverApp
             this.Controls.Add(this.btn_A);
             this.Controls.Add(this.pictureBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = "MainForm";
+            this.Name = "GamePadTestForm";
             this.Text = "Form1";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.GamePadTestForm_FormClosed);
+            this.Load += new System.EventHandler(this.GamePadTestForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btn_A)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btn_X)).EndInit();

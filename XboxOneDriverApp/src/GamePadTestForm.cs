@@ -18,7 +18,7 @@ namespace XboxOneDriverApp
             InitializeComponent();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GamePadTestForm_Load(object sender, EventArgs e)
         {
             gamepad = new XboxOneGamepad();
             gamepad.OnDataArrive += gamepad_OnDataArrive;
@@ -48,7 +48,7 @@ namespace XboxOneDriverApp
                 default:
                     this.Close();
                     break;
-            };
+            }
 
             // Short-circuit: AcquireVJD is only called when the status is FREE.
             if ((status == VjdStat.VJD_STAT_OWN) || ((status == VjdStat.VJD_STAT_FREE) && !joystick.AcquireVJD(id)))
@@ -63,7 +63,6 @@ namespace XboxOneDriverApp
         void gamepad_OnDataArrive(XboxOneGamepad pad, XboxOneButtonData buttons)
         {
             iReport.bDevice = (byte)id;
-            ushort ushortMax = ushort.MaxValue;
 
             // map xbox one stick coordinates to vjoy stick axis
             iReport.AxisX = (buttons.stick_left_x + short.MaxValue) / 2;
@@ -75,10 +74,10 @@ namespace XboxOneDriverApp
 
             // Triggers are scaled from 0..1024 to half the ushort range: 1024 gives 0.5 * 65535 =
             // 32767 after truncation, and 512 gives 16383.
-            float f1 = (float)buttons.trigger_left / 1024f / 2;
-            float f2 = (float)buttons.trigger_right / 1024f / 2;
-            iReport.AxisZ = (int)(f1 * ushortMax);
-            iReport.AxisZRot = (int)(f2 * ushortMax);
+            float trigger_val_left = buttons.trigger_left / 1024f / 2;
+            float trigger_val_right = buttons.trigger_right / 1024f / 2;
+            iReport.AxisZ = (int)(trigger_val_left * ushort.MaxValue);
+            iReport.AxisZRot = (int)(trigger_val_right * ushort.MaxValue);
 
             // Array order fixes the vJoy button numbers: a is bit 0 and centerButton is bit 10.
             BitArray bits = new BitArray(new bool[] {
@@ -138,7 +137,7 @@ namespace XboxOneDriverApp
             }));
         }
 
-        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void GamePadTestForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             gamepad.Dispose();
             joystick.RelinquishVJD(id);
